@@ -49,7 +49,7 @@ namespace LightSwitchApplication
             {
             }
 
-            public DataWorkspace.DetailsClass.PropertySet Properties
+            public new DataWorkspace.DetailsClass.PropertySet Properties
             {
                 get
                 {

@@ -62,7 +62,7 @@ namespace LightSwitchApplication
             {
             }
 
-            public DocumentsDBData.DetailsClass.MethodSet Methods
+            public new DocumentsDBData.DetailsClass.MethodSet Methods
             {
                 get
                 {
@@ -70,7 +70,7 @@ namespace LightSwitchApplication
                 }
             }
 
-            public DocumentsDBData.DetailsClass.PropertySet Properties
+            public new DocumentsDBData.DetailsClass.PropertySet Properties
             {
                 get
                 {
